@@ -588,6 +588,36 @@ namespace WindowsApplication1
             }
         }
 
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            songPath = AppDomain.CurrentDomain.BaseDirectory + "\\Songs\\";
+            refreshArtistList();
+            ListFiles(AppDomain.CurrentDomain.BaseDirectory + "\\Playlists\\", "txt", false);
+            refreshPlaylistList();
+            // The designer's CheckBox1.Checked ran changeVisibility while the form still had its
+            // default size, so the lists are laid out again for the real one.
+            changeVisibility();
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            My.MySettingsProperty.Settings.tipChecked = ShowTipOfTheDayToolStripMenuItem.Checked;
+            My.MySettingsProperty.Settings.Save();
+        }
+
+        // Enter Playlist Mode, both Exit Playlist Mode items and F4 switch between the catalog
+        // lists and the playlist lists.
+        private void ToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            bool playlistMode = !ListBox4.Visible;
+            ListBox1.Visible = !playlistMode;
+            ListBox2.Visible = !playlistMode;
+            ListBox3.Visible = !playlistMode;
+            ListBox4.Visible = playlistMode;
+            ListBox5.Visible = playlistMode;
+            TogglePlaylistModeToolStripMenuItem.Checked = playlistMode;
+        }
+
         private void Button4_Click(object sender, EventArgs e)
         {
             My.MyProject.Forms.Form2.Show();
@@ -613,6 +643,11 @@ namespace WindowsApplication1
             System.IO.StreamWriter SW = new System.IO.StreamWriter(AppDomain.CurrentDomain.BaseDirectory + "\\Playlists\\" + nameOfPlaylist + ".txt");
             SW.Close();
             ListFiles(AppDomain.CurrentDomain.BaseDirectory + "\\Playlists\\", "txt", false);
+            refreshPlaylistList();
+        }
+
+        private void refreshPlaylistList()
+        {
             ListBox4.Items.Clear();
             // ContextMenuStrip1 starts with three fixed items. Per-playlist items are removed from
             // the slot just before the last fixed item until only the three remain.
@@ -692,20 +727,7 @@ namespace WindowsApplication1
             {
                 return;
             }
-            ListBox4.Items.Clear();
-            while (ContextMenuStrip1.Items.Count > 3)
-            {
-                ContextMenuStrip1.Items.RemoveAt(ContextMenuStrip1.Items.Count - 2);
-            }
-            int loopTo = playlists.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
-            {
-                ListBox4.Items.Add(Microsoft.VisualBasic.Strings.Replace(playlists[Conversions.ToInteger(i)].ToString(), ".txt", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary));
-                var newItem = new System.Windows.Forms.ToolStripMenuItem();
-                newItem.Text = "Add song to " + '\u0022' + Microsoft.VisualBasic.Strings.Replace(playlists[Conversions.ToInteger(i)].ToString(), ".txt", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + '\u0022' + "";
-                newItem.Click += AddToPlaylist;
-                ContextMenuStrip1.Items.Insert(ContextMenuStrip1.Items.Count - 1, newItem);
-            }
+            refreshPlaylistList();
         }
 
         private void ContextMenuStrip1_MouseLeave(object sender, EventArgs e)
