@@ -429,8 +429,8 @@ namespace WindowsApplication1
                 Button5.Visible = false;
                 Button1.Visible = true;
                 Panel1.Top = 3;
-                // The 63 and 412 offsets size the panel to the form height, minus the bottom
-                // controls and, when video is shown, the browser above the panel at top 352.
+                // The 63 and 60 offsets size the panel to the form height, minus the bottom
+                // controls and, when video is shown, the browser 6 pixels above the panel.
                 Panel1.Height = (Height - 63);
                 ListBox1.Height = Panel1.Height;
                 ListBox3.Height = (int)Math.Round(Panel1.Height * 7 / 12d);
@@ -445,8 +445,8 @@ namespace WindowsApplication1
                 WebBrowser1.Visible = true;
                 Button5.Visible = true;
                 Button1.Visible = false;
-                Panel1.Top = 352;
-                Panel1.Height = (Height - 412);
+                Panel1.Top = WebBrowser1.Bottom + 6;
+                Panel1.Height = (Height - Panel1.Top - 60);
                 ListBox1.Height = Panel1.Height;
                 ListBox2.Height = Panel1.Height;
                 ListBox3.Height = Panel1.Height;
