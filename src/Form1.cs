@@ -846,7 +846,7 @@ namespace WindowsApplication1
         {
             try
             {
-                System.Net.WebRequest wReq = System.Net.WebRequest.Create("https://downloads.garmebex.example/VersionLog.txt");
+                System.Net.WebRequest wReq = System.Net.WebRequest.Create(My.MySettingsProperty.Settings.updateURL + "VersionLog.txt");
                 System.Net.WebResponse wResp = wReq.GetResponse();
                 System.IO.Stream respStream = wResp.GetResponseStream();
                 System.IO.StreamReader mysr = new System.IO.StreamReader(respStream);
@@ -866,7 +866,7 @@ namespace WindowsApplication1
                     if (msgRes == MsgBoxResult.Yes)
                     {
                         Interaction.MsgBox("Audiotube will now close and a file will start to download.  Save this file where you keep Audiotube to replace Audiotube.exe.");
-                        Process.Start("https://downloads.garmebex.example/AudioTube.exe");
+                        Process.Start(My.MySettingsProperty.Settings.updateURL + "AudioTube.exe");
                         ProjectData.EndApp();
                     }
                 }

@@ -50,6 +50,14 @@ namespace WindowsApplication1.My
             get { return (int)this["tip"]; }
             set { this["tip"] = value; }
         }
+
+        // The folder address on the download server that holds VersionLog.txt and the new exe.
+        [ApplicationScopedSetting()]
+        [DefaultSettingValue("https://downloads.garmebex.example/")]
+        public string updateURL
+        {
+            get { return (string)this["updateURL"]; }
+        }
     }
 
     internal static class MySettingsProperty
