@@ -20,15 +20,18 @@ namespace WindowsApplication1.Tests
         protected static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
         protected readonly Form1 form;
 
-        protected PlayerTest(bool tipChecked = false)
+        protected PlayerTest(bool show = true)
         {
             WriteFolder("Songs", "Alpha.txt", "First Album\nAAAAAAAAAA1\t185\tSong One\nAAAAAAAAAA2\t200\tSong Two\nSecond Album\nAAAAAAAAAA3\t90\tSong Three\nEND\n",
                 "Beta.txt", "Only Album\nBBBBBBBBBB1\t66\tBeta Song\nEND\n");
             WriteFolder("Playlists", "Mix.txt", "Song Two  -  Alpha  -  First Album\r\nBeta Song  -  Beta  -  Only Album\r\n");
-            My.MySettingsProperty.Settings.tipChecked = tipChecked;
+            My.MySettingsProperty.Settings.tipChecked = false;
             form = My.MyProject.Forms.Form1;
-            form.Show();
-            Pump();
+            if (show)
+            {
+                form.Show();
+                Pump();
+            }
         }
 
         public void Dispose()
@@ -101,17 +104,18 @@ namespace WindowsApplication1.Tests
                     return;
                 }
                 handled.Add(dialog);
-                object answer = answers[texts.Count];
+                // A dialog past the answers given is cancelled, and the count below fails.
+                object answer = texts.Count < answers.Length ? answers[texts.Count] : null;
                 FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (message != null)
                 {
                     texts.Add((string)message.GetValue(dialog));
-                    dialog.DialogResult = (DialogResult)answer;
+                    dialog.DialogResult = answer as DialogResult? ?? DialogResult.Cancel;
                     return;
                 }
                 Control[] controls = dialog.Controls.Cast<Control>().ToArray();
                 texts.Add(controls.OfType<Label>().Single().Text);
-                controls.OfType<TextBox>().Single().Text = (string)answer;
+                controls.OfType<TextBox>().Single().Text = answer as string ?? "";
                 controls.OfType<Button>().Single(button => button.Text == "OK").PerformClick();
             };
             timer.Start();
