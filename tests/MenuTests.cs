@@ -21,6 +21,7 @@ namespace WindowsApplication1.Tests
         {
             My.MySettingsProperty.Settings.tipChecked = true;
             My.MySettingsProperty.Settings.tip = 6;
+            My.MySettingsProperty.Settings.Save();
             var texts = Answer(() => { form.Show(); Pump(500); }, DialogResult.OK);
             Assert.StartsWith("Tip of the day:\r\n\r\nIf you find a problem", texts[0]);
             Answer(() => { form.Refresh(); Pump(500); });

@@ -87,31 +87,34 @@ namespace WindowsApplication1.Tests
             form.Button2.PerformClick();
             Assert.Equal(0, form.ListBox1.SelectedIndex);
             Select("Alpha", "First Album", "Song One");
-            for (int i = 0; i < 20; i++)
+            var played = new HashSet<string>();
+            for (int i = 0; i < 60; i++)
             {
                 form.Button2.PerformClick();
                 Assert.StartsWith("Alpha/", Playing());
-                Assert.NotEqual(-1, form.ListBox3.SelectedIndex);
+                played.Add(Playing());
             }
+            Assert.Equal(3, played.Count);
         }
 
         [Fact]
         public void ShuffleAllReachesTheWholeCatalog()
         {
             form.RadioButton3.Checked = true;
-            var artists = new HashSet<string>();
-            for (int i = 0; i < 30; i++)
+            var played = new HashSet<string>();
+            for (int i = 0; i < 100; i++)
             {
                 form.Button2.PerformClick();
                 Assert.NotEqual(-1, form.ListBox3.SelectedIndex);
-                artists.Add((string)form.ListBox1.SelectedItem);
+                played.Add(Playing());
             }
-            Assert.Equal(2, artists.Count);
+            Assert.Equal(4, played.Count);
         }
 
         [Fact]
         public void IncludeVideoShowsOrHidesTheVideoAndResizingReLaysTheLists()
         {
+            Assert.True(form.Panel1.Top >= form.WebBrowser1.Bottom && form.Panel1.Height > 50);
             form.CheckBox1.Checked = false;
             Assert.False(form.WebBrowser1.Visible);
             Assert.False(form.Button5.Visible);
@@ -121,7 +124,6 @@ namespace WindowsApplication1.Tests
             Assert.True(form.WebBrowser1.Visible);
             Assert.True(form.Button5.Visible);
             Assert.False(form.Button1.Visible);
-            Assert.True(form.Panel1.Top >= form.WebBrowser1.Bottom);
             form.Width += 160;
             Pump();
             Assert.Equal((int)Math.Round(form.Panel1.Width * 3 / 8d - 6), form.ListBox2.Width);

@@ -103,10 +103,10 @@ namespace WindowsApplication1.Tests
         public void RemoveSongTakesTheEntryOutOfFileAndList()
         {
             OpenMix();
-            form.ListBox5.SelectedIndex = 0;
+            form.ListBox5.SelectedIndex = 1;
             form.RemoveSongFromPlaylistToolStripMenuItem.PerformClick();
-            Assert.Equal(new[] { "Beta Song  -  Beta  -  Only Album" }, File.ReadAllLines(Path.Combine(Folder, "Playlists/Mix.txt")));
-            Assert.Equal(new[] { "Beta Song  -  Beta  -  Only Album" }, form.ListBox5.Items.Cast<string>());
+            Assert.Equal(new[] { "Song Two  -  Alpha  -  First Album" }, File.ReadAllLines(Path.Combine(Folder, "Playlists/Mix.txt")));
+            Assert.Equal(new[] { "Song Two  -  Alpha  -  First Album" }, form.ListBox5.Items.Cast<string>());
         }
 
         [Fact]
