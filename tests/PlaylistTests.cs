@@ -100,6 +100,33 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
+        public void ShufflesInPlaylistModeStayInThePlaylistOrReachEveryPlaylist()
+        {
+            Answer(() => form.ToolStripMenuItem1.PerformClick(), "Solo");
+            File.WriteAllText(Path.Combine(Folder, "Playlists/Solo.txt"), "Song One  -  Alpha  -  First Album\r\n");
+            OpenMix();
+            form.ListBox5.SelectedIndex = 0;
+            form.RadioButton2.Checked = true;
+            var entries = new HashSet<string>();
+            for (int i = 0; i < 30; i++)
+            {
+                form.Button2.PerformClick();
+                Assert.Equal("Mix", form.ListBox4.SelectedItem);
+                entries.Add((string)form.ListBox5.SelectedItem);
+            }
+            Assert.Equal(2, entries.Count);
+            form.RadioButton3.Checked = true;
+            var playlists = new HashSet<string>();
+            for (int i = 0; i < 30; i++)
+            {
+                form.Button2.PerformClick();
+                Assert.NotEqual(-1, form.ListBox5.SelectedIndex);
+                playlists.Add((string)form.ListBox4.SelectedItem);
+            }
+            Assert.Equal(2, playlists.Count);
+        }
+
+        [Fact]
         public void RemoveSongTakesTheEntryOutOfFileAndList()
         {
             OpenMix();
