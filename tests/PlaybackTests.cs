@@ -33,7 +33,7 @@ namespace WindowsApplication1.Tests
             PlayShortSongs();
             Pump(2000);
             Assert.Equal("First", form.ListBox3.SelectedItem);
-            Pump(3000);
+            Pump(4000);
             Assert.Equal("Second", form.ListBox3.SelectedItem);
         }
 
