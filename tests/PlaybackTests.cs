@@ -23,7 +23,7 @@ namespace WindowsApplication1.Tests
 
         private void PlayShortSongs()
         {
-            WriteFolder("Songs", "Alpha.txt", "Short Album\nAAAAAAAAAA1\t0\tFirst\nAAAAAAAAAA2\t0\tSecond\nEND\n");
+            WriteFolder("Songs", "Alpha.txt", "Short Album\nAAAAAAAAAA1\t0\tFirst\nAAAAAAAAAA2\t100\tSecond\nEND\n");
             Select("Alpha", "Short Album", "First");
         }
 
