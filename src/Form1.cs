@@ -73,6 +73,14 @@ namespace WindowsApplication1
                 // starts again only when the next page reports DocumentCompleted with Tag set to
                 // 1.
                 Timer1.Enabled = false;
+                // A pick that lands on the song already selected raises no SelectedIndexChanged,
+                // so Tag stays unset. Clearing and restoring the selection loads that song again.
+                if (!Operators.ConditionalCompareObjectEqual(Tag, 1, false))
+                {
+                    int selectionMemory = ListBox3.SelectedIndex;
+                    ListBox3.ClearSelected();
+                    ListBox3.SelectedIndex = selectionMemory;
+                }
             }
         }
 

@@ -38,6 +38,18 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
+        public void PlayOnReloadsTheOnlySongWhenTheCatalogWrapsToIt()
+        {
+            WriteFolder("Songs", "Solo.txt", "Only Album\nCCCCCCCCCC1\t0\tOnly Song\nEND\n");
+            form.refreshArtistList();
+            Select("Solo", "Only Album", "Only Song");
+            form.WebBrowser1.Navigate("http://example.com/");
+            Pump(4500);
+            Assert.Equal("http://www.youtube.com/watch?v=CCCCCCCCCC1", form.WebBrowser1.Url.ToString());
+            Assert.True(form.Timer1.Enabled);
+        }
+
+        [Fact]
         public void PauseFlipsTheButtonAndHoldsTheSong()
         {
             PlayShortSongs();
