@@ -471,7 +471,7 @@ namespace WindowsApplication1
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            int prunetimeSec = 0;
+            int musicTimeSec = 0;
             int numOfSongs = 0;
             int numOfAlbums = 0;
             for (int i = 0; i <= artists.Count - 1; i++)
@@ -486,7 +486,7 @@ namespace WindowsApplication1
                     if (arr.Length == 3)
                     {
                         numOfSongs++;
-                        prunetimeSec = (int)Math.Round(prunetimeSec + Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(arr, new object[] { 1 }, null))));
+                        musicTimeSec = (int)Math.Round(musicTimeSec + Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(arr, new object[] { 1 }, null))));
                     }
                     else
                     {
@@ -498,14 +498,13 @@ namespace WindowsApplication1
             }
             // Total seconds are split into days, hours, minutes and seconds. For example, 90061
             // seconds gives 1 day, 1 hour, 1 minute and 1 second.
-            double prunetimeDay = Conversion.Int(prunetimeSec / 86400d);
-            prunetimeSec = (int)Math.Round(prunetimeSec - (prunetimeDay * 86400));
-            double prunetimeHour = Conversion.Int(prunetimeSec / 3600d);
-            prunetimeSec = (int)Math.Round(prunetimeSec - (prunetimeHour * 3600));
-            double prunetimeMin = Conversion.Int(prunetimeSec / 60d);
-            prunetimeSec = (int)Math.Round(prunetimeSec - (prunetimeMin * 60));
-            int prunetimeSecond = prunetimeSec;
-            Interaction.MsgBox("By the numbers:" + "\r\n" + "\r\n" + "Artists: " + artists.Count.ToString() + "\r\n" + "Albums: " + numOfAlbums.ToString() + "\r\n" + "Songs: " + numOfSongs.ToString() + "\r\n" + "Total music time: " + prunetimeDay.ToString() + " days, " + prunetimeHour.ToString() + " hours, " + prunetimeMin.ToString() + " minutes, " + prunetimeSecond.ToString() + " seconds.");
+            double musicTimeDay = Conversion.Int(musicTimeSec / 86400d);
+            musicTimeSec = (int)Math.Round(musicTimeSec - (musicTimeDay * 86400));
+            double musicTimeHour = Conversion.Int(musicTimeSec / 3600d);
+            musicTimeSec = (int)Math.Round(musicTimeSec - (musicTimeHour * 3600));
+            double musicTimeMin = Conversion.Int(musicTimeSec / 60d);
+            musicTimeSec = (int)Math.Round(musicTimeSec - (musicTimeMin * 60));
+            Interaction.MsgBox("By the numbers:" + "\r\n" + "\r\n" + "Artists: " + artists.Count.ToString() + "\r\n" + "Albums: " + numOfAlbums.ToString() + "\r\n" + "Songs: " + numOfSongs.ToString() + "\r\n" + "Total music time: " + musicTimeDay.ToString() + " days, " + musicTimeHour.ToString() + " hours, " + musicTimeMin.ToString() + " minutes, " + musicTimeSec.ToString() + " seconds.");
         }
 
         private void Button2_Click(object sender, EventArgs e)
