@@ -309,9 +309,7 @@ namespace WindowsApplication1
                 Button5.Text = "Pause";
                 activeSong = (Song)songs[ListBox3.SelectedIndex];
                 WebBrowser1.Navigate("http://www.youtube.com/watch?v=" + activeSong.url);
-                string sec;
-                int temp = activeSong.seconds % 60;
-                sec = temp.ToString();
+                string sec = (activeSong.seconds % 60).ToString();
                 if (sec.Length == 1)
                 {
                     sec = "0" + sec;
@@ -326,7 +324,6 @@ namespace WindowsApplication1
 
         public static bool IsAlreadyRunning()
         {
-            bool nonReturn = false;
             Process currentProcess = Process.GetCurrentProcess();
             string currentProcessModuleName = currentProcess.MainModule.ModuleName;
             string currentProcessName = Path.GetFileNameWithoutExtension(currentProcessModuleName);
@@ -340,7 +337,7 @@ namespace WindowsApplication1
                     return true;
                 }
             }
-            return nonReturn;
+            return false;
         }
 
         private void Form1_Paint(object sender, PaintEventArgs e)
@@ -543,7 +540,7 @@ namespace WindowsApplication1
             {
                 // The same 11-character slice becomes the new stored id. The result is only
                 // correct while the browser URL keeps that exact prefix.
-                string newUrl = (WebBrowser1.Url.ToString().Substring(31, 11));
+                string newUrl = WebBrowser1.Url.ToString().Substring(31, 11);
                 System.IO.StreamReader SR = new System.IO.StreamReader(songPath + artists[ListBox1.SelectedIndex].ToString());
                 ArrayList text = new ArrayList();
                 string line = "";
@@ -588,10 +585,9 @@ namespace WindowsApplication1
         {
             ListBox1.Items.Clear();
             ListFiles(songPath, "txt");
-            int loopTo = artists.Count - 1;
-            for (int Index = 0; Index <= loopTo; Index++)
+            for (int i = 0; i <= artists.Count - 1; i++)
             {
-                ListBox1.Items.Add(Microsoft.VisualBasic.Strings.Replace(artists[Conversions.ToInteger(Index)].ToString(), ".txt", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                ListBox1.Items.Add(Microsoft.VisualBasic.Strings.Replace(artists[i].ToString(), ".txt", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary));
             }
         }
 
@@ -662,12 +658,11 @@ namespace WindowsApplication1
             {
                 ContextMenuStrip1.Items.RemoveAt(ContextMenuStrip1.Items.Count - 2);
             }
-            int loopTo = playlists.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            for (int i = 0; i <= playlists.Count - 1; i++)
             {
-                ListBox4.Items.Add(Microsoft.VisualBasic.Strings.Replace(playlists[Conversions.ToInteger(i)].ToString(), ".txt", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                ListBox4.Items.Add(Microsoft.VisualBasic.Strings.Replace(playlists[i].ToString(), ".txt", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary));
                 var newItem = new System.Windows.Forms.ToolStripMenuItem();
-                newItem.Text = "Add song to " + '\u0022' + Microsoft.VisualBasic.Strings.Replace(playlists[Conversions.ToInteger(i)].ToString(), ".txt", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + '\u0022' + "";
+                newItem.Text = "Add song to \"" + Microsoft.VisualBasic.Strings.Replace(playlists[i].ToString(), ".txt", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "\"";
                 newItem.Click += AddToPlaylist;
                 // Each new item is inserted before the last entry, which keeps "Create New
                 // Playlist..." at the bottom.
@@ -681,7 +676,7 @@ namespace WindowsApplication1
             // The target file comes from the menu text, dropping the 13-character prefix "Add song
             // to " plus the opening quote and removing the closing quote. Renaming the item text
             // changes the file it writes to.
-            string playlist = AppDomain.CurrentDomain.BaseDirectory + "\\Playlists\\" + Microsoft.VisualBasic.Strings.Replace(NewLateBinding.LateGet(sender, null, "text", new object[0], null, null, null).ToString().Substring(13), '\u0022'.ToString(), "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + ".txt";
+            string playlist = AppDomain.CurrentDomain.BaseDirectory + "\\Playlists\\" + Microsoft.VisualBasic.Strings.Replace(NewLateBinding.LateGet(sender, null, "text", new object[0], null, null, null).ToString().Substring(13), "\"", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + ".txt";
             // Entries are stored as "song  -  artist  -  album". ListBox5_SelectedIndexChanged and
             // the lyrics lookup split on the same separator.
             stuffToWrite = ListBox3.SelectedItem.ToString() + "  -  " + ListBox1.SelectedItem.ToString() + "  -  " + ListBox2.SelectedItem.ToString() + "\r\n";
@@ -750,7 +745,7 @@ namespace WindowsApplication1
             }
             // The index in ListBox5 is used as the line number in the file. This holds only while
             // the two stay in step.
-            long itemToDelete = ListBox5.SelectedIndex;
+            int itemToDelete = ListBox5.SelectedIndex;
             string playlist = AppDomain.CurrentDomain.BaseDirectory + "\\Playlists\\" + ListBox4.SelectedItem.ToString() + ".txt";
 
             List<string> arr = new List<string>();
@@ -759,7 +754,7 @@ namespace WindowsApplication1
             {
                 return;
             }
-            arr.RemoveAt((int)itemToDelete);
+            arr.RemoveAt(itemToDelete);
             System.IO.File.WriteAllLines(playlist, arr.ToArray());
             ListBox5.Items.RemoveAt(ListBox5.SelectedIndex);
         }
@@ -778,9 +773,8 @@ namespace WindowsApplication1
             // offset, the cursor jumps to the window's horizontal middle 50 pixels below its top,
             // and it is returned afterwards. This assumes the player sits under that point.
             WebBrowser1.Window.ScrollTo(0, 145);
-            long res;
             System.Drawing.Point p = default;
-            res = GetCursorPos(ref p);
+            GetCursorPos(ref p);
             SetCursorPos((int)Math.Round(Left + (Width / 2d)), Top + 50);
             // Flags 0x2 and 0x4 are the left-button down and up events of mouse_event, which
             // together make one click at the current cursor position.
@@ -837,7 +831,7 @@ namespace WindowsApplication1
             url = Microsoft.VisualBasic.Strings.Replace(url, " ", "-", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
             url = Microsoft.VisualBasic.Strings.Replace(url, "$", "s", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
             url = Microsoft.VisualBasic.Strings.Replace(url, "'", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
-            url = Microsoft.VisualBasic.Strings.Replace(url, '\u0022'.ToString(), "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
+            url = Microsoft.VisualBasic.Strings.Replace(url, "\"", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
             url = Microsoft.VisualBasic.Strings.Replace(url, "?", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
             url = Microsoft.VisualBasic.Strings.Replace(url, "!", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
             url = Microsoft.VisualBasic.Strings.Replace(url, ".", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
@@ -887,9 +881,6 @@ namespace WindowsApplication1
                 ProjectData.SetProjectError(ex);
                 Interaction.MsgBox("Unable to access web content.");
                 ProjectData.ClearProjectError();
-            }
-            finally
-            {
             }
         }
     }
